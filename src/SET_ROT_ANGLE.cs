@@ -24,9 +24,9 @@ namespace ProConOS_eCLR
         #region VAR LOCAL
 
         [FUNCTION_BLOCK]
-        public com.yaskawa.MotionWorksIEC.MC_MoveAbsolute MC_MoveAbsolute_1;
+        public com.yaskawa.MotionWorksIEC.MC_MoveAbsolute MC_MoveAbsolute_1 = new com.yaskawa.MotionWorksIEC.MC_MoveAbsolute();
         [FUNCTION_BLOCK]
-        public ROT_TORQUE_MONITOR ROT_TORQUE_MONITOR_1;
+        public ROT_TORQUE_MONITOR ROT_TORQUE_MONITOR_1 = new ROT_TORQUE_MONITOR();
         /// <summary>
         /// Holds torque-limit busy state between scans.
         /// </summary>
